@@ -1,0 +1,55 @@
+using System.Runtime.InteropServices;
+using Windows.Win32;
+using Windows.Win32.Foundation;
+
+namespace NativeWindow.Windowing;
+
+public static class WindowProcessEvents
+{
+    /// <summary>
+    /// Maps each registered native window handle to the callback that receives its messages; a
+    /// handle can be registered only once.
+    /// </summary>
+    private static readonly Dictionary<HWND, WindowDelegate> ProcEvents = new Dictionary<HWND, WindowDelegate>();
+
+    public unsafe delegate nint ExternalWindowDelegate(void* windowHandlePtr, uint msg, nint wParam, nint lParam);
+
+    [UnmanagedFunctionPointer(CallingConvention.Winapi)]
+    internal delegate void WindowDelegate(HWND windowHandle, uint message,
+        WPARAM wParam, LPARAM lParam);
+
+    internal static void Include(Window window)
+    {
+        // Dictionary.Add throws if this handle is already registered, so Include must not run
+        // twice for one window without a Remove between.
+        ProcEvents.Add(window.handler, window.WindowDelegateEvent);
+    }
+
+    internal static void Remove(Window window)
+    {
+        ProcEvents.Remove(window.handler);
+    }
+    /// <summary>
+    /// Native entry point for window messages; it must not throw, as an exception cannot cross back
+    /// into native code.
+    /// </summary>
+    [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+    internal static LRESULT ProccessMainWindowEvents(HWND currentHandleWindow, uint message, WPARAM wParam,
+        LPARAM lParam)
+    {
+        // Every message is passed to the matching window's callback, then always to DefWindowProc,
+        // so callbacks observe messages but cannot handle or replace the default result.
+        foreach (var kvp in ProcEvents)
+        {
+            HWND currentValueHandle = kvp.Key;
+            if ((nint)currentValueHandle != currentHandleWindow.Value)
+                continue;
+            // Modifying ProcEvents inside this callback, such as removing the window, invalidates
+            // the running enumeration and throws.
+            ProcEvents[kvp.Key](currentHandleWindow, message, wParam, lParam);
+
+        }
+
+        return PInvoke.DefWindowProc(currentHandleWindow, message, wParam, lParam);
+    }
+}
