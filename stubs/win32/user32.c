@@ -2,8 +2,11 @@
  * run on Linux. It keeps window classes, windows with their rectangle, style and text, one
  * posted-message queue, and sends the messages Windows sends directly. Only the functions the
  * project calls are here, plus PostMessageW. Built by gcc into USER32.dll.so (see the Makefile). */
+#include <poll.h>
 #include <stdint.h>
+#include <stdlib.h>
 #include <string.h>
+#include <unistd.h>
 
 typedef intptr_t LRESULT;
 typedef uintptr_t WPARAM;
@@ -14,6 +17,7 @@ typedef uint16_t WCHAR;
 typedef LRESULT (*WNDPROC)(HWND, uint32_t, WPARAM, LPARAM);
 typedef struct { int32_t left, top, right, bottom; } RECT;
 typedef struct { int32_t x, y; } POINT;
+typedef struct { uint32_t cbSize; RECT rcMonitor, rcWork; uint32_t dwFlags; } MONITORINFO;
 typedef struct { HWND hwnd; uint32_t message; WPARAM wParam; LPARAM lParam; uint32_t time; POINT pt; } MSG;
 typedef struct {
     uint32_t cbSize, style; WNDPROC lpfnWndProc; int32_t cbClsExtra, cbWndExtra;
@@ -21,7 +25,9 @@ typedef struct {
 } WNDCLASSEXW;
 
 enum { WM_CREATE = 0x01, WM_DESTROY = 0x02, WM_MOVE = 0x03, WM_SIZE = 0x05, WM_SETFOCUS = 0x07,
-       WM_KILLFOCUS = 0x08, WM_PAINT = 0x0F, WM_CLOSE = 0x10, WM_QUIT = 0x12 };
+       WM_KILLFOCUS = 0x08, WM_PAINT = 0x0F, WM_CLOSE = 0x10, WM_QUIT = 0x12, WM_KEYDOWN = 0x100, WM_KEYUP = 0x101,
+       WM_SYSKEYDOWN = 0x104, WM_SYSKEYUP = 0x105, WM_MOUSEMOVE = 0x200, WM_LBUTTONDOWN = 0x201, WM_MBUTTONUP = 0x208,
+       WM_MOUSEWHEEL = 0x20A, WM_XBUTTONDOWN = 0x20B, WM_XBUTTONUP = 0x20C };
 enum { SIZE_RESTORED = 0, SIZE_MINIMIZED = 1, SIZE_MAXIMIZED = 2 };
 enum { SW_HIDE = 0, SW_SHOWNORMAL = 1, SW_SHOWMINIMIZED = 2, SW_MAXIMIZE = 3, SW_MINIMIZE = 6,
        SW_SHOWMINNOACTIVE = 7, SW_RESTORE = 9 };
@@ -31,6 +37,8 @@ enum { SW_HIDE = 0, SW_SHOWNORMAL = 1, SW_SHOWMINIMIZED = 2, SW_MAXIMIZE = 3, SW
 #define WS_THICKFRAME 0x00040000u
 #define SWP_NOSIZE 0x1u
 #define SWP_NOMOVE 0x2u
+#define GWL_STYLE (-16)
+#define GWL_EXSTYLE (-20)
 #define CW_USEDEFAULT ((int32_t)0x80000000)
 #define MAX_CLASSES 64
 #define MAX_WINDOWS 256
@@ -49,6 +57,12 @@ static HWND focus;
 static MSG queue[QUEUE_SIZE];
 static int queueHead, queueLength, quitPosted, quitCode;
 static uint32_t tick;
+/* One 1920x1080 screen; its work area leaves 40 pixels for a taskbar. */
+static const RECT screen = { 0, 0, 1920, 1080 }, workArea = { 0, 0, 1920, 1040 };
+static POINT cursor = { 960, 540 };
+static RECT clip = { 0, 0, 1920, 1080 };
+static int cursorCount;
+static uint8_t keys[256];
 
 static HWND handle_of(Window *w) { return (HWND)(intptr_t)((w - windows + 1) << 4); }
 
@@ -206,11 +220,28 @@ BOOL ShowWindow(HWND h, int32_t command)
         return wasVisible;
     }
     w->style |= WS_VISIBLE;
-    if (!w->shown) {
+    int state = command == SW_SHOWMINIMIZED || command == SW_MINIMIZE || command == SW_SHOWMINNOACTIVE ? SIZE_MINIMIZED
+              : command == SW_MAXIMIZE ? SIZE_MAXIMIZED
+              : command == SW_SHOWNORMAL || command == SW_RESTORE ? SIZE_RESTORED : w->state;
+    if (state != w->state) {
+        RECT before = client_of(w);
+        if (w->state == SIZE_RESTORED) w->restore = w->rect;
+        w->state = state;
+        if (state == SIZE_RESTORED) {
+            w->rect = w->restore;
+        } else if (state == SIZE_MAXIMIZED) {
+            w->rect = workArea;
+            AdjustWindowRectEx(&w->rect, w->style, 0, w->exStyle);
+        } else {
+            w->rect = (RECT){ -32000, -32000, -32000 + 160, -32000 + 28 };
+        }
+        w->shown = 1;
+        notify_geometry(w, before, 1);
+    } else if (!w->shown) {
         w->shown = 1;
         notify_geometry(w, client_of(w), 1);
     }
-    if (window_of(h)) set_focus(w);
+    if (window_of(h)) set_focus(state == SIZE_MINIMIZED ? NULL : w);
     return wasVisible;
 }
 
@@ -299,9 +330,41 @@ LRESULT DefWindowProcW(HWND h, uint32_t msg, WPARAM wParam, LPARAM lParam)
     return 0;
 }
 
+static void clamp_cursor(void)
+{
+    cursor.x = cursor.x < clip.left ? clip.left : cursor.x >= clip.right ? clip.right - 1 : cursor.x;
+    cursor.y = cursor.y < clip.top ? clip.top : cursor.y >= clip.bottom ? clip.bottom - 1 : cursor.y;
+}
+
+/* Keyboard and mouse are a device here: a key, button or mouse message posted to a window stands for
+ * the user's action, and sets the key states and the cursor position that the calls below report. */
+static void record_input(HWND h, uint32_t msg, WPARAM wParam, LPARAM lParam)
+{
+    static const uint8_t buttonKeys[] = { 0x01, 0x01, 0, 0x02, 0x02, 0, 0x04, 0x04 };
+    if (msg == WM_KEYDOWN || msg == WM_SYSKEYDOWN || msg == WM_KEYUP || msg == WM_SYSKEYUP) {
+        keys[wParam & 0xFF] = msg == WM_KEYDOWN || msg == WM_SYSKEYDOWN;
+        return;
+    }
+    if (msg < WM_MOUSEMOVE || msg > WM_XBUTTONUP) return;
+    int32_t x = (int16_t)(lParam & 0xFFFF), y = (int16_t)((lParam >> 16) & 0xFFFF);
+    Window *w = window_of(h);
+    if (msg != WM_MOUSEWHEEL && w) {
+        RECT c = client_of(w);
+        x += c.left;
+        y += c.top;
+    }
+    cursor = (POINT){ x, y };
+    clamp_cursor();
+    if (msg >= WM_LBUTTONDOWN && msg <= WM_MBUTTONUP && buttonKeys[msg - WM_LBUTTONDOWN])
+        keys[buttonKeys[msg - WM_LBUTTONDOWN]] = (msg - WM_LBUTTONDOWN) % 3 == 0;
+    else if (msg == WM_XBUTTONDOWN || msg == WM_XBUTTONUP)
+        keys[((wParam >> 16) & 0xFFFF) == 1 ? 0x05 : 0x06] = msg == WM_XBUTTONDOWN;
+}
+
 BOOL PostMessageW(HWND h, uint32_t msg, WPARAM wParam, LPARAM lParam)
 {
     if ((h && !window_of(h)) || queueLength == QUEUE_SIZE) return 0;
+    record_input(h, msg, wParam, lParam);
     queue[(queueHead + queueLength++) % QUEUE_SIZE] = (MSG){ h, msg, wParam, lParam, ++tick, { 0, 0 } };
     return 1;
 }
@@ -332,15 +395,67 @@ static BOOL take_message(MSG *msg, HWND filter, uint32_t first, uint32_t last, i
     return 1;
 }
 
-BOOL PeekMessageW(MSG *msg, HWND h, uint32_t first, uint32_t last, uint32_t removeFlags)
+/* Reads `MESSAGE WPARAM LPARAM` (decimal or 0x hex), skipping whatever does not parse. */
+static int read_number(char **text, long long *value)
 {
-    return msg && take_message(msg, h, first, last, removeFlags & 1);
+    char *start = *text, *end;
+    while (*start == ' ' || *start == '\t') start++;
+    int hex = start[0] == '0' && (start[1] == 'x' || start[1] == 'X');
+    *value = strtoll(start, &end, hex ? 16 : 10);
+    *text = end;
+    return end != start;
 }
 
-/* Returns 0 for WM_QUIT; -1 when the queue is empty, since nothing else could post on this thread. */
+static int post_line(char *line)
+{
+    long long msg, wParam, lParam;
+    if (!read_number(&line, &msg) || !read_number(&line, &wParam) || !read_number(&line, &lParam)) return 0;
+    HWND target = focus;
+    for (int i = windowCount - 1; !window_of(target) && i >= 0; i--)
+        target = windows[i].alive ? handle_of(&windows[i]) : NULL;
+    return target && PostMessageW(target, (uint32_t)msg, (WPARAM)wParam, (LPARAM)lParam);
+}
+
+/* With WIN32_STAND_IN_INPUT=- the user's actions come from standard input, one a line, posted to
+ * the open window. Posts the next whole line; waits for one only when asked to. */
+static int read_input(int wait)
+{
+    static char buffer[4096];
+    static int length, ended;
+    const char *setting = getenv("WIN32_STAND_IN_INPUT");
+    if (!setting || strcmp(setting, "-")) return 0;
+    for (;;) {
+        char *newline = memchr(buffer, '\n', (size_t)length);
+        if (newline || (length && (ended || length == (int)sizeof buffer - 1))) {
+            int used = newline ? (int)(newline - buffer) + 1 : length;
+            buffer[used - (newline ? 1 : 0)] = 0;
+            int posted = post_line(buffer);
+            memmove(buffer, buffer + used, (size_t)(length - used));
+            length -= used;
+            if (posted) return 1;
+            continue;
+        }
+        struct pollfd input = { 0, POLLIN, 0 };
+        if (ended || poll(&input, 1, wait ? -1 : 0) <= 0) return 0;
+        ssize_t n = read(0, buffer + length, sizeof buffer - 1 - (size_t)length);
+        if (n <= 0) ended = 1;
+        else length += (int)n;
+    }
+}
+
+BOOL PeekMessageW(MSG *msg, HWND h, uint32_t first, uint32_t last, uint32_t removeFlags)
+{
+    return msg && (take_message(msg, h, first, last, removeFlags & 1)
+                   || (read_input(0) && take_message(msg, h, first, last, removeFlags & 1)));
+}
+
+/* Returns 0 for WM_QUIT; -1 when the queue is empty and no input can come, since nothing else could
+ * post on this thread. */
 BOOL GetMessageW(MSG *msg, HWND h, uint32_t first, uint32_t last)
 {
-    if (!msg || !take_message(msg, h, first, last, 1)) return -1;
+    if (!msg) return -1;
+    while (!take_message(msg, h, first, last, 1))
+        if (!read_input(1)) return -1;
     return msg->message != WM_QUIT;
 }
 
@@ -353,4 +468,76 @@ LRESULT DispatchMessageW(const MSG *msg)
 {
     Window *w = msg ? window_of(msg->hwnd) : NULL;
     return w ? send(w, msg->message, msg->wParam, msg->lParam) : 0;
+}
+
+int32_t SetWindowLongW(HWND h, int32_t index, int32_t value)
+{
+    Window *w = window_of(h);
+    uint32_t *field = !w ? NULL : index == GWL_STYLE ? &w->style : index == GWL_EXSTYLE ? &w->exStyle : NULL;
+    if (!field) return 0;
+    int32_t previous = (int32_t)*field;
+    *field = (uint32_t)value;
+    return previous;
+}
+
+void *MonitorFromWindow(HWND h, uint32_t flags)
+{
+    (void)h; (void)flags;
+    return (void *)1;
+}
+
+BOOL GetMonitorInfoW(void *monitor, MONITORINFO *info)
+{
+    if (monitor != (void *)1 || !info || info->cbSize < sizeof(MONITORINFO)) return 0;
+    info->rcMonitor = screen;
+    info->rcWork = workArea;
+    info->dwFlags = 1;
+    return 1;
+}
+
+int32_t ShowCursor(BOOL show)
+{
+    return cursorCount += show ? 1 : -1;
+}
+
+BOOL ClipCursor(const RECT *rect)
+{
+    clip = screen;
+    if (rect) {
+        clip.left = rect->left > screen.left ? rect->left : screen.left;
+        clip.top = rect->top > screen.top ? rect->top : screen.top;
+        clip.right = rect->right < screen.right ? rect->right : screen.right;
+        clip.bottom = rect->bottom < screen.bottom ? rect->bottom : screen.bottom;
+    }
+    clamp_cursor();
+    return 1;
+}
+
+BOOL SetCursorPos(int32_t x, int32_t y)
+{
+    cursor = (POINT){ x, y };
+    clamp_cursor();
+    return 1;
+}
+
+BOOL GetCursorPos(POINT *point)
+{
+    if (!point) return 0;
+    *point = cursor;
+    return 1;
+}
+
+BOOL ScreenToClient(HWND h, POINT *point)
+{
+    Window *w = window_of(h);
+    if (!w || !point) return 0;
+    RECT c = client_of(w);
+    point->x -= c.left;
+    point->y -= c.top;
+    return 1;
+}
+
+int16_t GetAsyncKeyState(int32_t key)
+{
+    return key >= 0 && key < 256 && keys[key] ? (int16_t)0x8000 : 0;
 }

@@ -21,7 +21,7 @@ public unsafe class WindowTests
         Assert.Equal("Renamed", window.Title);
         Assert.Equal(new Size(640, 480), window.ClientSize);
         Assert.Equal(new Point(15, 25), window.Position);
-        window.Close();
+        User32.CloseAndPump(window);
     }
 
     [Fact]
@@ -29,42 +29,37 @@ public unsafe class WindowTests
     {
         using var first = new Window("first", 100, 100);
         using var second = new Window("second", 100, 100);
-        nint firstHandle = 0;
         var seen = new List<(nint Handle, uint Message, nint WParam, nint LParam)>();
         first.ExternalWindowDelegate = (handle, message, wParam, lParam) =>
         {
-            firstHandle = (nint)handle;
             seen.Add(((nint)handle, message, wParam, lParam));
             return 0;
         };
         int secondCount = 0;
         second.ExternalWindowDelegate = (_, message, _, _) => { if (message == 0x0400) secondCount++; return 0; };
-        first.ClientSize = new Size(101, 100);
 
-        Assert.NotEqual(0, User32.PostMessageW(firstHandle, 0x0400, 7, 9));
+        User32.Post(first, 0x0400, 7, 9);
         first.ProcessEvents();
 
-        Assert.Single(seen, m => m == (firstHandle, 0x0400u, (nint)7, (nint)9));
+        Assert.Equal([(User32.HandleOf(first), 0x0400u, (nint)7, (nint)9)], seen);
         Assert.Equal(0, secondCount);
-        first.Close();
         second.Close();
+        User32.CloseAndPump(first);
     }
 
     [Fact]
     public void CloseEndsThePumpAndLeavesWindowProcessEvents()
     {
         var window = new Window("closing", 100, 100);
-        nint handle = 0;
         var messages = new List<uint>();
-        window.ExternalWindowDelegate = (h, message, _, _) => { handle = (nint)h; messages.Add(message); return 0; };
-        window.ClientSize = new Size(120, 100);
+        window.ExternalWindowDelegate = (_, message, _, _) => { messages.Add(message); return 0; };
 
-        User32.PostMessageW(handle, User32.WM_CLOSE, 0, 0);
+        User32.Post(window, User32.WM_CLOSE, 0, 0);
         window.ProcessEvents();
         window.Dispose();
 
         Assert.True(window.IsClosed);
-        Assert.Equal([User32.WM_CLOSE, 0x0002u], messages.Skip(messages.IndexOf(User32.WM_CLOSE)));
+        Assert.Equal([User32.WM_CLOSE, 0x0002u], messages);
         var procEvents = typeof(WindowProcessEvents).GetField("ProcEvents", BindingFlags.NonPublic | BindingFlags.Static)!;
         Assert.Empty((IDictionary)procEvents.GetValue(null)!);
     }

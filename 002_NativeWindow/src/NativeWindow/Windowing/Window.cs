@@ -1,8 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using NativeWindow.Windowing.Events;
 using Windows.Win32;
 using Windows.Win32.Foundation;
+using Windows.Win32.Graphics.Gdi;
 using Windows.Win32.UI.WindowsAndMessaging;
 
 namespace NativeWindow.Windowing;
@@ -21,6 +23,11 @@ public sealed unsafe class Window : IDisposable
     private readonly string _className;
     private readonly SafeHandle _module;
     private WINDOW_STYLE _style = WINDOW_STYLE.WS_OVERLAPPEDWINDOW;
+    private WindowState _windowState;
+    private WindowBorder _windowBorder;
+    private CursorMode _cursorMode;
+    private RECT _boundsBeforeFullScreen;
+    private Point _mousePosition;
 
     internal readonly HWND handler;
 
@@ -33,6 +40,17 @@ public sealed unsafe class Window : IDisposable
     /// True once the message pump has seen WM_QUIT.
     /// </summary>
     public bool IsClosed { get; private set; }
+
+    public event Action<ResizeEventArgs>? Resize;
+    public event Action<MoveEventArgs>? Move;
+    public event Action<FocusEventArgs>? FocusChanged;
+    public event Action<KeyboardKeyEventArgs>? KeyDown;
+    public event Action<KeyboardKeyEventArgs>? KeyUp;
+    public event Action<MouseButtonEventArgs>? MouseDown;
+    public event Action<MouseButtonEventArgs>? MouseUp;
+    public event Action<MouseMoveEventArgs>? MouseMove;
+    public event Action<MouseWheelEventArgs>? MouseWheel;
+    public event Action<FrameEventArgs>? Frame;
 
     public Window(string title, int width, int height)
     {
@@ -109,6 +127,183 @@ public sealed unsafe class Window : IDisposable
     }
 
     /// <summary>
+    /// Normal, minimised, maximised, or full screen on the window's monitor; leaving full screen gives
+    /// back the border and the bounds the window had.
+    /// </summary>
+    public WindowState WindowState
+    {
+        get => _windowState;
+        set
+        {
+            if (value == _windowState)
+                return;
+            if (_windowState == WindowState.FullScreen)
+            {
+                PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, (int)(_style | WINDOW_STYLE.WS_VISIBLE));
+                SetBounds(_boundsBeforeFullScreen);
+            }
+
+            _windowState = value;
+            switch (value)
+            {
+                case WindowState.Normal:
+                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_RESTORE);
+                    break;
+                case WindowState.Minimized:
+                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_MINIMIZE);
+                    break;
+                case WindowState.Maximixed:
+                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_MAXIMIZE);
+                    break;
+                case WindowState.FullScreen:
+                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_RESTORE);
+                    PInvoke.GetWindowRect(handler, out _boundsBeforeFullScreen);
+                    var monitor = new MONITORINFO { cbSize = (uint)sizeof(MONITORINFO) };
+                    PInvoke.GetMonitorInfo(PInvoke.MonitorFromWindow(handler, MONITOR_FROM_FLAGS.MONITOR_DEFAULTTONEAREST), ref monitor);
+                    PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, unchecked((int)(WINDOW_STYLE.WS_POPUP | WINDOW_STYLE.WS_VISIBLE)));
+                    SetBounds(monitor.rcMonitor);
+                    break;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Resizable frame, fixed frame without sizing or maximising, or no frame at all.
+    /// </summary>
+    public WindowBorder WindowBorder
+    {
+        get => _windowBorder;
+        set
+        {
+            _windowBorder = value;
+            _style = value switch
+            {
+                WindowBorder.Fixed => WINDOW_STYLE.WS_OVERLAPPEDWINDOW & ~(WINDOW_STYLE.WS_THICKFRAME | WINDOW_STYLE.WS_MAXIMIZEBOX),
+                WindowBorder.Hidden => WINDOW_STYLE.WS_POPUP,
+                _ => WINDOW_STYLE.WS_OVERLAPPEDWINDOW,
+            };
+            if (_windowState == WindowState.FullScreen)
+                return;
+            PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, (int)(_style | WINDOW_STYLE.WS_VISIBLE));
+            PInvoke.SetWindowPos(handler, default, 0, 0, 0, 0, SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOSIZE
+                | SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
+        }
+    }
+
+    /// <summary>
+    /// Hidden modes hide the cursor, grabbed modes keep it inside the client area, and
+    /// HiddenGrabbedCenter also puts it back to the centre after each move.
+    /// </summary>
+    public CursorMode CursorMode
+    {
+        get => _cursorMode;
+        set
+        {
+            bool wasHidden = _cursorMode is CursorMode.Hidden or CursorMode.HiddenGrabbedWindow or CursorMode.HiddenGrabbedCenter;
+            bool hidden = value is CursorMode.Hidden or CursorMode.HiddenGrabbedWindow or CursorMode.HiddenGrabbedCenter;
+            if (hidden != wasHidden)
+                PInvoke.ShowCursor(!hidden);
+            _cursorMode = value;
+            if (value is CursorMode.Normal or CursorMode.Hidden)
+            {
+                PInvoke.ClipCursor(null);
+                return;
+            }
+
+            RECT client = ClientBounds();
+            PInvoke.ClipCursor(&client);
+            if (value == CursorMode.HiddenGrabbedCenter)
+                CenterCursor();
+        }
+    }
+
+    /// <summary>
+    /// The modifier keys held now.
+    /// </summary>
+    public KeyModifiers KeyModifiers
+    {
+        get
+        {
+            KeyModifiers modifiers = 0;
+            if (IsKeyDown(Keys.Shift)) modifiers |= KeyModifiers.Shift;
+            if (IsKeyDown(Keys.Control)) modifiers |= KeyModifiers.Control;
+            if (IsKeyDown(Keys.Alt)) modifiers |= KeyModifiers.Alt;
+            if (IsKeyDown(Keys.LeftWindows) || IsKeyDown(Keys.RightWindows)) modifiers |= KeyModifiers.Super;
+            if (IsKeyDown(Keys.CapsLock)) modifiers |= KeyModifiers.CapsLock;
+            if (IsKeyDown(Keys.NumLock)) modifiers |= KeyModifiers.NumLock;
+            return modifiers;
+        }
+    }
+
+    /// <summary>
+    /// The cursor position in client coordinates.
+    /// </summary>
+    public Point MousePosition
+    {
+        get
+        {
+            PInvoke.GetCursorPos(out Point position);
+            PInvoke.ScreenToClient(handler, ref position);
+            return position;
+        }
+    }
+
+    private static bool IsKeyDown(Keys key) => (PInvoke.GetAsyncKeyState((int)key) & 0x8000) != 0;
+
+    private void SetBounds(RECT bounds) => PInvoke.SetWindowPos(handler, default, bounds.left, bounds.top,
+        bounds.right - bounds.left, bounds.bottom - bounds.top, SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
+
+    /// <summary>
+    /// The client area in screen coordinates.
+    /// </summary>
+    private RECT ClientBounds()
+    {
+        var origin = new Point();
+        PInvoke.ScreenToClient(handler, ref origin);
+        Size size = ClientSize;
+        return new RECT { left = -origin.X, top = -origin.Y, right = size.Width - origin.X, bottom = size.Height - origin.Y };
+    }
+
+    private void CenterCursor()
+    {
+        RECT client = ClientBounds();
+        PInvoke.SetCursorPos((client.left + client.right) / 2, (client.top + client.bottom) / 2);
+        _mousePosition = MousePosition;
+    }
+
+    /// <summary>
+    /// Pumps the messages and raises <see cref="Frame"/> until the window closes.
+    /// </summary>
+    public void Run()
+    {
+        PInvoke.QueryPerformanceFrequency(out long frequency);
+        PInvoke.QueryPerformanceCounter(out long start);
+        long last = start, secondStart = start;
+        ulong frameCount = 0;
+        uint framesThisSecond = 0, framesPerSecond = 0;
+        while (true)
+        {
+            ProcessEvents();
+            if (IsClosed)
+                return;
+
+            PInvoke.QueryPerformanceCounter(out long now);
+            frameCount++;
+            framesThisSecond++;
+            if (now - secondStart >= frequency)
+            {
+                framesPerSecond = framesThisSecond;
+                framesThisSecond = 0;
+                secondStart = now;
+            }
+
+            Frame?.Invoke(new FrameEventArgs((ulong)(now - last), (double)(now - last) / frequency,
+                (ulong)(now - start), (double)(now - start) / frequency, frameCount, framesPerSecond));
+            last = now;
+        }
+    }
+
+    /// <summary>
     /// Dispatches every waiting message; notes WM_QUIT in <see cref="IsClosed"/>.
     /// </summary>
     public void ProcessEvents()
@@ -133,10 +328,64 @@ public sealed unsafe class Window : IDisposable
             case PInvoke.WM_DESTROY:
                 PInvoke.PostQuitMessage(0);
                 break;
+            case PInvoke.WM_SIZE:
+                if (wParam.Value == PInvoke.SIZE_MINIMIZED)
+                    _windowState = WindowState.Minimized;
+                Resize?.Invoke(new ResizeEventArgs(new Size(LowWord(lParam.Value), HighWord(lParam.Value))));
+                break;
+            case PInvoke.WM_MOVE:
+                Move?.Invoke(new MoveEventArgs(new Point((short)LowWord(lParam.Value), (short)HighWord(lParam.Value))));
+                break;
+            case PInvoke.WM_SETFOCUS:
+            case PInvoke.WM_KILLFOCUS:
+                FocusChanged?.Invoke(new FocusEventArgs(message == PInvoke.WM_SETFOCUS));
+                break;
+            case PInvoke.WM_KEYDOWN:
+            case PInvoke.WM_SYSKEYDOWN:
+                KeyDown?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Press, message == PInvoke.WM_SYSKEYDOWN));
+                break;
+            case PInvoke.WM_KEYUP:
+            case PInvoke.WM_SYSKEYUP:
+                KeyUp?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Release, message == PInvoke.WM_SYSKEYUP));
+                break;
+            case PInvoke.WM_LBUTTONDOWN:
+            case PInvoke.WM_RBUTTONDOWN:
+            case PInvoke.WM_MBUTTONDOWN:
+            case PInvoke.WM_XBUTTONDOWN:
+                MouseDown?.Invoke(new MouseButtonEventArgs((int)ButtonOf(message, wParam), InputAction.Press));
+                break;
+            case PInvoke.WM_LBUTTONUP:
+            case PInvoke.WM_RBUTTONUP:
+            case PInvoke.WM_MBUTTONUP:
+            case PInvoke.WM_XBUTTONUP:
+                MouseUp?.Invoke(new MouseButtonEventArgs((int)ButtonOf(message, wParam), InputAction.Release));
+                break;
+            case PInvoke.WM_MOUSEMOVE:
+                var position = new Point((short)LowWord(lParam.Value), (short)HighWord(lParam.Value));
+                MouseMove?.Invoke(new MouseMoveEventArgs(position, _mousePosition));
+                _mousePosition = position;
+                if (_cursorMode == CursorMode.HiddenGrabbedCenter)
+                    CenterCursor();
+                break;
+            case PInvoke.WM_MOUSEWHEEL:
+                MouseWheel?.Invoke(new MouseWheelEventArgs(new Point(0, (short)HighWord((nint)wParam.Value))));
+                break;
         }
 
         ExternalWindowDelegate?.Invoke((void*)windowHandle.Value, message, (nint)wParam.Value, lParam.Value);
     }
+
+    private static int LowWord(nint value) => (ushort)value;
+
+    private static int HighWord(nint value) => (ushort)(value >> 16);
+
+    private static MouseButton ButtonOf(uint message, WPARAM wParam) => message switch
+    {
+        PInvoke.WM_LBUTTONDOWN or PInvoke.WM_LBUTTONUP => MouseButton.Left,
+        PInvoke.WM_RBUTTONDOWN or PInvoke.WM_RBUTTONUP => MouseButton.Right,
+        PInvoke.WM_MBUTTONDOWN or PInvoke.WM_MBUTTONUP => MouseButton.Middle,
+        _ => HighWord((nint)wParam.Value) == PInvoke.XBUTTON1 ? MouseButton.Button4 : MouseButton.Button5,
+    };
 
     /// <summary>
     /// Destroys the native window; the pump then sees WM_QUIT.
