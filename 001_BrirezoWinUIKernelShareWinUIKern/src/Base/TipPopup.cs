@@ -1,0 +1,5 @@
+namespace Brirezo.WinUIKernel.Share.Base;
+
+public partial class TipPopup
+{
+}

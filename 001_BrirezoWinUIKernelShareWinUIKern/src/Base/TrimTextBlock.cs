@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace Brirezo.WinUIKernel.Share.Base;
+
+public partial class TrimTextBlock : UserControl
+{
+}

@@ -1,0 +1,5 @@
+namespace Brirezo.WinUIKernel.Share.Converters;
+
+public partial class ObjectToVisibilityConverter
+{
+}
