@@ -14,6 +14,8 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider
     {
+    private object get_77_NavigationView_IsPaneVisible(object instance) {
+    return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneVisible;}
     private void set_77_NavigationView_IsPaneVisible(object instance, object Value){
 ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneVisible = (global::System.Boolean)Value;}
 
