@@ -457,7 +457,7 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
             || DeclaringType.GetProperty(_name + "Property", Declared) != null;
 
         public IXamlType Type => _provider.GetXamlTypeByType(_isAttachable
-            ? DeclaringType.GetMethod("Get" + _name, Declared).ReturnType
+            ? AttachedGetter.ReturnType
             : DeclaringType.GetProperty(_name, Declared).PropertyType);
 
         /// <summary>
@@ -465,10 +465,12 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
         /// its Get takes.
         /// </summary>
         public IXamlType TargetType => _isAttachable
-            ? _provider.GetXamlTypeByType(DeclaringType.GetMethod("Get" + _name, Declared).GetParameters()[0].ParameterType)
+            ? _provider.GetXamlTypeByType(AttachedGetter.GetParameters()[0].ParameterType)
             : _provider.GetXamlTypeByName(_declaringTypeName);
 
         private global::System.Type DeclaringType => _provider.GetXamlTypeByName(_declaringTypeName).UnderlyingType;
+
+        private global::System.Reflection.MethodInfo AttachedGetter => DeclaringType.GetMethod("Get" + _name, Declared);
 
         public object GetValue(object instance) => _getter(instance);
 

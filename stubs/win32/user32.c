@@ -223,8 +223,9 @@ BOOL ShowWindow(HWND h, int32_t command)
     int state = command == SW_SHOWMINIMIZED || command == SW_MINIMIZE || command == SW_SHOWMINNOACTIVE ? SIZE_MINIMIZED
               : command == SW_MAXIMIZE ? SIZE_MAXIMIZED
               : command == SW_SHOWNORMAL || command == SW_RESTORE ? SIZE_RESTORED : w->state;
-    if (state != w->state) {
-        RECT before = client_of(w);
+    RECT before = client_of(w);
+    int changed = state != w->state;
+    if (changed) {
         if (w->state == SIZE_RESTORED) w->restore = w->rect;
         w->state = state;
         if (state == SIZE_RESTORED) {
@@ -235,11 +236,10 @@ BOOL ShowWindow(HWND h, int32_t command)
         } else {
             w->rect = (RECT){ -32000, -32000, -32000 + 160, -32000 + 28 };
         }
+    }
+    if (changed || !w->shown) {
         w->shown = 1;
         notify_geometry(w, before, 1);
-    } else if (!w->shown) {
-        w->shown = 1;
-        notify_geometry(w, client_of(w), 1);
     }
     if (window_of(h)) set_focus(state == SIZE_MINIMIZED ? NULL : w);
     return wasVisible;

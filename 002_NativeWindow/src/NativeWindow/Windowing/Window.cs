@@ -71,10 +71,9 @@ public sealed unsafe class Window : IDisposable
                 throw new Win32Exception(Marshal.GetLastPInvokeError());
         }
 
-        var bounds = new RECT { right = width, bottom = height };
-        PInvoke.AdjustWindowRectEx(ref bounds, _style, false, default);
+        Size size = WindowSizeFor(width, height);
         handler = PInvoke.CreateWindowEx(default, _className, title, _style, CW_USEDEFAULT, CW_USEDEFAULT,
-            bounds.right - bounds.left, bounds.bottom - bounds.top, default, null!, _module, null);
+            size.Width, size.Height, default, null!, _module, null);
         if (handler.IsNull)
             throw new Win32Exception(Marshal.GetLastPInvokeError());
 
@@ -105,9 +104,8 @@ public sealed unsafe class Window : IDisposable
         }
         set
         {
-            var bounds = new RECT { right = value.Width, bottom = value.Height };
-            PInvoke.AdjustWindowRectEx(ref bounds, _style, false, default);
-            PInvoke.SetWindowPos(handler, default, 0, 0, bounds.right - bounds.left, bounds.bottom - bounds.top,
+            Size size = WindowSizeFor(value.Width, value.Height);
+            PInvoke.SetWindowPos(handler, default, 0, 0, size.Width, size.Height,
                 SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOZORDER);
         }
     }
@@ -139,7 +137,7 @@ public sealed unsafe class Window : IDisposable
                 return;
             if (_windowState == WindowState.FullScreen)
             {
-                PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, (int)(_style | WINDOW_STYLE.WS_VISIBLE));
+                SetStyle(_style);
                 SetBounds(_boundsBeforeFullScreen);
             }
 
@@ -160,7 +158,7 @@ public sealed unsafe class Window : IDisposable
                     PInvoke.GetWindowRect(handler, out _boundsBeforeFullScreen);
                     var monitor = new MONITORINFO { cbSize = (uint)sizeof(MONITORINFO) };
                     PInvoke.GetMonitorInfo(PInvoke.MonitorFromWindow(handler, MONITOR_FROM_FLAGS.MONITOR_DEFAULTTONEAREST), ref monitor);
-                    PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, unchecked((int)(WINDOW_STYLE.WS_POPUP | WINDOW_STYLE.WS_VISIBLE)));
+                    SetStyle(WINDOW_STYLE.WS_POPUP);
                     SetBounds(monitor.rcMonitor);
                     break;
             }
@@ -184,7 +182,7 @@ public sealed unsafe class Window : IDisposable
             };
             if (_windowState == WindowState.FullScreen)
                 return;
-            PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, (int)(_style | WINDOW_STYLE.WS_VISIBLE));
+            SetStyle(_style);
             PInvoke.SetWindowPos(handler, default, 0, 0, 0, 0, SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOSIZE
                 | SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
         }
@@ -199,10 +197,9 @@ public sealed unsafe class Window : IDisposable
         get => _cursorMode;
         set
         {
-            bool wasHidden = _cursorMode is CursorMode.Hidden or CursorMode.HiddenGrabbedWindow or CursorMode.HiddenGrabbedCenter;
-            bool hidden = value is CursorMode.Hidden or CursorMode.HiddenGrabbedWindow or CursorMode.HiddenGrabbedCenter;
-            if (hidden != wasHidden)
-                PInvoke.ShowCursor(!hidden);
+            static bool IsHidden(CursorMode mode) => mode is CursorMode.Hidden or CursorMode.HiddenGrabbedWindow or CursorMode.HiddenGrabbedCenter;
+            if (IsHidden(value) != IsHidden(_cursorMode))
+                PInvoke.ShowCursor(!IsHidden(value));
             _cursorMode = value;
             if (value is CursorMode.Normal or CursorMode.Hidden)
             {
@@ -249,6 +246,22 @@ public sealed unsafe class Window : IDisposable
     }
 
     private static bool IsKeyDown(Keys key) => (PInvoke.GetAsyncKeyState((int)key) & 0x8000) != 0;
+
+    /// <summary>
+    /// The outer size of a window of the current style whose client area has the given size.
+    /// </summary>
+    private Size WindowSizeFor(int clientWidth, int clientHeight)
+    {
+        var bounds = new RECT { right = clientWidth, bottom = clientHeight };
+        PInvoke.AdjustWindowRectEx(ref bounds, _style, false, default);
+        return new Size(bounds.right - bounds.left, bounds.bottom - bounds.top);
+    }
+
+    /// <summary>
+    /// Puts the style on the shown window.
+    /// </summary>
+    private void SetStyle(WINDOW_STYLE style) =>
+        PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, unchecked((int)(style | WINDOW_STYLE.WS_VISIBLE)));
 
     private void SetBounds(RECT bounds) => PInvoke.SetWindowPos(handler, default, bounds.left, bounds.top,
         bounds.right - bounds.left, bounds.bottom - bounds.top, SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
@@ -334,7 +347,7 @@ public sealed unsafe class Window : IDisposable
                 Resize?.Invoke(new ResizeEventArgs(new Size(LowWord(lParam.Value), HighWord(lParam.Value))));
                 break;
             case PInvoke.WM_MOVE:
-                Move?.Invoke(new MoveEventArgs(new Point((short)LowWord(lParam.Value), (short)HighWord(lParam.Value))));
+                Move?.Invoke(new MoveEventArgs(PointOf(lParam)));
                 break;
             case PInvoke.WM_SETFOCUS:
             case PInvoke.WM_KILLFOCUS:
@@ -361,7 +374,7 @@ public sealed unsafe class Window : IDisposable
                 MouseUp?.Invoke(new MouseButtonEventArgs((int)ButtonOf(message, wParam), InputAction.Release));
                 break;
             case PInvoke.WM_MOUSEMOVE:
-                var position = new Point((short)LowWord(lParam.Value), (short)HighWord(lParam.Value));
+                Point position = PointOf(lParam);
                 MouseMove?.Invoke(new MouseMoveEventArgs(position, _mousePosition));
                 _mousePosition = position;
                 if (_cursorMode == CursorMode.HiddenGrabbedCenter)
@@ -378,6 +391,11 @@ public sealed unsafe class Window : IDisposable
     private static int LowWord(nint value) => (ushort)value;
 
     private static int HighWord(nint value) => (ushort)(value >> 16);
+
+    /// <summary>
+    /// The point packed in lParam as two signed words.
+    /// </summary>
+    private static Point PointOf(LPARAM lParam) => new((short)LowWord(lParam.Value), (short)HighWord(lParam.Value));
 
     private static MouseButton ButtonOf(uint message, WPARAM wParam) => message switch
     {
