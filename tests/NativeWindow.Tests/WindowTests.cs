@@ -48,6 +48,22 @@ public unsafe class WindowTests
     }
 
     [Fact]
+    public void HandlerOpensAWindowThatDisposeDestroys()
+    {
+        using var first = new Window("first", 100, 100);
+        Window? second = null;
+        first.ExternalWindowDelegate = (_, message, _, _) => { if (message == 0x0400) second = new Window("second", 100, 100); return 0; };
+
+        User32.Post(first, 0x0400, 0, 0);
+        first.ProcessEvents();
+        Assert.Equal("second", second!.Title);
+        second.Dispose();
+
+        Assert.Equal(0, User32.PostMessageW(User32.HandleOf(second), 0x0400, 0, 0));
+        User32.CloseAndPump(first);
+    }
+
+    [Fact]
     public void CloseEndsThePumpAndLeavesWindowProcessEvents()
     {
         var window = new Window("closing", 100, 100);

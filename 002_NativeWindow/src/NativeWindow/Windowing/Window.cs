@@ -412,8 +412,10 @@ public sealed unsafe class Window : IDisposable
 
     public void Dispose()
     {
-        // Outside the window callback, so the handle can leave WindowProcessEvents safely.
+        // The handle leaves WindowProcessEvents first, so a window still open is destroyed without
+        // posting WM_QUIT; then its class can be unregistered.
         WindowProcessEvents.Remove(this);
+        PInvoke.DestroyWindow(handler);
         PInvoke.UnregisterClass(_className, _module);
         _module.Dispose();
     }

@@ -44,9 +44,10 @@ public static class WindowProcessEvents
             HWND currentValueHandle = kvp.Key;
             if ((nint)currentValueHandle != currentHandleWindow.Value)
                 continue;
-            // Modifying ProcEvents inside this callback, such as removing the window, invalidates
-            // the running enumeration and throws.
+            // The callback may add or remove windows, so the enumeration ends here and is not
+            // resumed after ProcEvents changed.
             ProcEvents[kvp.Key](currentHandleWindow, message, wParam, lParam);
+            break;
 
         }
 
