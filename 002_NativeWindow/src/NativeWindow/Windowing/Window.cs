@@ -344,6 +344,10 @@ public sealed unsafe class Window : IDisposable
             case PInvoke.WM_SIZE:
                 if (wParam.Value == PInvoke.SIZE_MINIMIZED)
                     _windowState = WindowState.Minimized;
+                else if (wParam.Value == PInvoke.SIZE_MAXIMIZED)
+                    _windowState = WindowState.Maximixed;
+                else if (wParam.Value == PInvoke.SIZE_RESTORED && _windowState != WindowState.FullScreen)
+                    _windowState = WindowState.Normal;
                 Resize?.Invoke(new ResizeEventArgs(new Size(LowWord(lParam.Value), HighWord(lParam.Value))));
                 break;
             case PInvoke.WM_MOVE:

@@ -35,7 +35,9 @@ internal static class PInvoke
 	internal const ushort XBUTTON1 = 0x0001;
 	internal const ushort XBUTTON2 = 0x0002;
 
+	internal const uint SIZE_RESTORED = 0;
 	internal const uint SIZE_MINIMIZED = 1;
+	internal const uint SIZE_MAXIMIZED = 2;
 
 	[System.Runtime.InteropServices.DllImport("GDI32.dll", ExactSpelling = true)]
 	[System.Runtime.InteropServices.DefaultDllImportSearchPaths(System.Runtime.InteropServices.DllImportSearchPath.System32)]
