@@ -17,6 +17,10 @@ public sealed unsafe class Window : IDisposable
 {
     private const int CW_USEDEFAULT = unchecked((int)0x80000000);
     private const int TitleCapacity = 512;
+    /// <summary>
+    /// Bit 29 of a key message's lParam: Alt was held when the key went down or up.
+    /// </summary>
+    private const nint AltContextBit = 1 << 29;
 
     private static int _classCount;
 
@@ -359,11 +363,11 @@ public sealed unsafe class Window : IDisposable
                 break;
             case PInvoke.WM_KEYDOWN:
             case PInvoke.WM_SYSKEYDOWN:
-                KeyDown?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Press, message == PInvoke.WM_SYSKEYDOWN));
+                KeyDown?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Press, (lParam.Value & AltContextBit) != 0));
                 break;
             case PInvoke.WM_KEYUP:
             case PInvoke.WM_SYSKEYUP:
-                KeyUp?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Release, message == PInvoke.WM_SYSKEYUP));
+                KeyUp?.Invoke(new KeyboardKeyEventArgs((int)wParam.Value, InputAction.Release, (lParam.Value & AltContextBit) != 0));
                 break;
             case PInvoke.WM_LBUTTONDOWN:
             case PInvoke.WM_RBUTTONDOWN:
