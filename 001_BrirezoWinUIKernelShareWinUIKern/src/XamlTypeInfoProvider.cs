@@ -69,8 +69,8 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
         }
 
         /// <summary>
-        /// This library's types, the toolkit's and those whose activators or members stand in this
-        /// provider are user types; every other entry is a system type that WinUI knows itself.
+        /// This library's types, the toolkit's, the icon packages' and those whose activators or members
+        /// stand in this provider are user types; every other entry is a system type that WinUI knows itself.
         /// </summary>
         private IXamlType CreateXamlType(int typeIndex)
         {
@@ -100,6 +100,7 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
             case 35:   //  CommunityToolkit.WinUI.Controls.PropertySizer
                 return new XamlUserType(this, typeName, type, Activate_35_PropertySizer);
             case 5:   //  Brirezo.WinUIKernel.Share.Base.LayoutControlBase
+            case 12:   //  FluentIcons.Common.Symbol
             case 28:   //  CommunityToolkit.WinUI.AttachedShadowBase
             case 29:   //  CommunityToolkit.WinUI.Media.InnerContentClipMode
             case 32:   //  CommunityToolkit.WinUI.Effects
@@ -118,6 +119,7 @@ namespace Brirezo.WinUIKernel.Share.WinUIKernel_Share_XamlTypeInfo
             case 66:   //  Microsoft.UI.Xaml.Controls.Primitives.NavigationViewItemPresenter
             case 68:   //  FluentIcons.WinUI.SymbolIcon
             case 69:   //  FluentIcons.WinUI.Internals.GenericIcon
+            case 71:   //  FluentIcons.Common.IconVariant
             case 72:   //  CommunityToolkit.WinUI.Animations.Implicit
             case 74:   //  CommunityToolkit.WinUI.VisualExtensions
             case 75:   //  Microsoft.UI.Xaml.Controls.ItemsRepeater

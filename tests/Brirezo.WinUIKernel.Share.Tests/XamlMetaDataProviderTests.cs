@@ -113,6 +113,15 @@ public class XamlMetaDataProviderTests
     }
 
     [Fact]
+    public void IconEnumMemberIsCreatedFromItsMarkupText()
+    {
+        IXamlType symbol = _provider.GetXamlType(typeof(AppNavigationViewItem)).GetMember("Symbol").Type;
+
+        Assert.Equal("System.Enum", symbol.BaseType.FullName);
+        Assert.Equal(FluentIcons.Common.Symbol.Home, symbol.CreateFromString("Home"));
+    }
+
+    [Fact]
     public void GenericAndMarkupExtensionTypesKeepTheirBases()
     {
         IXamlType offset = _provider.GetXamlType(typeof(OffsetAnimation));
