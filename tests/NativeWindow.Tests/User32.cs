@@ -12,7 +12,7 @@ internal static class User32
 {
     internal const uint WM_CLOSE = 0x0010;
 
-    internal static nint HandleOf(Windowing.Window window) => window.handler.Value;
+    internal static nint HandleOf(Windowing.Window window) => window.handle.Value;
 
     /// <summary>
     /// Closes the window and pumps its WM_QUIT, so that no quit is left for the next test's window.

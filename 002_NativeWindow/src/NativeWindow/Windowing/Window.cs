@@ -33,7 +33,7 @@ public sealed unsafe class Window : IDisposable
     private RECT _boundsBeforeFullScreen;
     private Point _mousePosition;
 
-    internal readonly HWND handler;
+    internal readonly HWND handle;
 
     /// <summary>
     /// Receives every message of this window as it arrives, before DefWindowProc.
@@ -76,14 +76,14 @@ public sealed unsafe class Window : IDisposable
         }
 
         Size size = WindowSizeFor(width, height);
-        handler = PInvoke.CreateWindowEx(default, _className, title, _style, CW_USEDEFAULT, CW_USEDEFAULT,
+        handle = PInvoke.CreateWindowEx(default, _className, title, _style, CW_USEDEFAULT, CW_USEDEFAULT,
             size.Width, size.Height, default, null!, _module, null);
-        if (handler.IsNull)
+        if (handle.IsNull)
             throw new Win32Exception(Marshal.GetLastPInvokeError());
 
         WindowProcessEvents.Include(this);
-        PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_SHOWNORMAL);
-        PInvoke.UpdateWindow(handler);
+        PInvoke.ShowWindow(handle, SHOW_WINDOW_CMD.SW_SHOWNORMAL);
+        PInvoke.UpdateWindow(handle);
     }
 
     public string Title
@@ -91,9 +91,9 @@ public sealed unsafe class Window : IDisposable
         get
         {
             char* buffer = stackalloc char[TitleCapacity];
-            return new string(buffer, 0, PInvoke.GetWindowText(handler, buffer, TitleCapacity));
+            return new string(buffer, 0, PInvoke.GetWindowText(handle, buffer, TitleCapacity));
         }
-        set => PInvoke.SetWindowText(handler, value);
+        set => PInvoke.SetWindowText(handle, value);
     }
 
     /// <summary>
@@ -103,13 +103,13 @@ public sealed unsafe class Window : IDisposable
     {
         get
         {
-            PInvoke.GetClientRect(handler, out RECT client);
+            PInvoke.GetClientRect(handle, out RECT client);
             return new Size(client.right - client.left, client.bottom - client.top);
         }
         set
         {
             Size size = WindowSizeFor(value.Width, value.Height);
-            PInvoke.SetWindowPos(handler, default, 0, 0, size.Width, size.Height,
+            PInvoke.SetWindowPos(handle, default, 0, 0, size.Width, size.Height,
                 SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOZORDER);
         }
     }
@@ -121,10 +121,10 @@ public sealed unsafe class Window : IDisposable
     {
         get
         {
-            PInvoke.GetWindowRect(handler, out RECT bounds);
+            PInvoke.GetWindowRect(handle, out RECT bounds);
             return new Point(bounds.left, bounds.top);
         }
-        set => PInvoke.SetWindowPos(handler, default, value.X, value.Y, 0, 0,
+        set => PInvoke.SetWindowPos(handle, default, value.X, value.Y, 0, 0,
             SET_WINDOW_POS_FLAGS.SWP_NOSIZE | SET_WINDOW_POS_FLAGS.SWP_NOZORDER);
     }
 
@@ -149,19 +149,19 @@ public sealed unsafe class Window : IDisposable
             switch (value)
             {
                 case WindowState.Normal:
-                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_RESTORE);
+                    PInvoke.ShowWindow(handle, SHOW_WINDOW_CMD.SW_RESTORE);
                     break;
                 case WindowState.Minimized:
-                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_MINIMIZE);
+                    PInvoke.ShowWindow(handle, SHOW_WINDOW_CMD.SW_MINIMIZE);
                     break;
                 case WindowState.Maximixed:
-                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_MAXIMIZE);
+                    PInvoke.ShowWindow(handle, SHOW_WINDOW_CMD.SW_MAXIMIZE);
                     break;
                 case WindowState.FullScreen:
-                    PInvoke.ShowWindow(handler, SHOW_WINDOW_CMD.SW_RESTORE);
-                    PInvoke.GetWindowRect(handler, out _boundsBeforeFullScreen);
+                    PInvoke.ShowWindow(handle, SHOW_WINDOW_CMD.SW_RESTORE);
+                    PInvoke.GetWindowRect(handle, out _boundsBeforeFullScreen);
                     var monitor = new MONITORINFO { cbSize = (uint)sizeof(MONITORINFO) };
-                    PInvoke.GetMonitorInfo(PInvoke.MonitorFromWindow(handler, MONITOR_FROM_FLAGS.MONITOR_DEFAULTTONEAREST), ref monitor);
+                    PInvoke.GetMonitorInfo(PInvoke.MonitorFromWindow(handle, MONITOR_FROM_FLAGS.MONITOR_DEFAULTTONEAREST), ref monitor);
                     SetStyle(WINDOW_STYLE.WS_POPUP);
                     SetBounds(monitor.rcMonitor);
                     break;
@@ -187,7 +187,7 @@ public sealed unsafe class Window : IDisposable
             if (_windowState == WindowState.FullScreen)
                 return;
             SetStyle(_style);
-            PInvoke.SetWindowPos(handler, default, 0, 0, 0, 0, SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOSIZE
+            PInvoke.SetWindowPos(handle, default, 0, 0, 0, 0, SET_WINDOW_POS_FLAGS.SWP_NOMOVE | SET_WINDOW_POS_FLAGS.SWP_NOSIZE
                 | SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
         }
     }
@@ -244,7 +244,7 @@ public sealed unsafe class Window : IDisposable
         get
         {
             PInvoke.GetCursorPos(out Point position);
-            PInvoke.ScreenToClient(handler, ref position);
+            PInvoke.ScreenToClient(handle, ref position);
             return position;
         }
     }
@@ -265,9 +265,9 @@ public sealed unsafe class Window : IDisposable
     /// Puts the style on the shown window.
     /// </summary>
     private void SetStyle(WINDOW_STYLE style) =>
-        PInvoke.SetWindowLong(handler, WINDOW_LONG_PTR_INDEX.GWL_STYLE, unchecked((int)(style | WINDOW_STYLE.WS_VISIBLE)));
+        PInvoke.SetWindowLong(handle, WINDOW_LONG_PTR_INDEX.GWL_STYLE, unchecked((int)(style | WINDOW_STYLE.WS_VISIBLE)));
 
-    private void SetBounds(RECT bounds) => PInvoke.SetWindowPos(handler, default, bounds.left, bounds.top,
+    private void SetBounds(RECT bounds) => PInvoke.SetWindowPos(handle, default, bounds.left, bounds.top,
         bounds.right - bounds.left, bounds.bottom - bounds.top, SET_WINDOW_POS_FLAGS.SWP_NOZORDER | SET_WINDOW_POS_FLAGS.SWP_FRAMECHANGED);
 
     /// <summary>
@@ -276,7 +276,7 @@ public sealed unsafe class Window : IDisposable
     private RECT ClientBounds()
     {
         var origin = new Point();
-        PInvoke.ScreenToClient(handler, ref origin);
+        PInvoke.ScreenToClient(handle, ref origin);
         Size size = ClientSize;
         return new RECT { left = -origin.X, top = -origin.Y, right = size.Width - origin.X, bottom = size.Height - origin.Y };
     }
@@ -416,14 +416,14 @@ public sealed unsafe class Window : IDisposable
     /// <summary>
     /// Destroys the native window; the pump then sees WM_QUIT.
     /// </summary>
-    public void Close() => PInvoke.DestroyWindow(handler);
+    public void Close() => PInvoke.DestroyWindow(handle);
 
     public void Dispose()
     {
         // The handle leaves WindowProcessEvents first, so a window still open is destroyed without
         // posting WM_QUIT; then its class can be unregistered.
         WindowProcessEvents.Remove(this);
-        PInvoke.DestroyWindow(handler);
+        PInvoke.DestroyWindow(handle);
         PInvoke.UnregisterClass(_className, _module);
         _module.Dispose();
     }

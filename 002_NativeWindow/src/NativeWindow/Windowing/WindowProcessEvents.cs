@@ -22,12 +22,12 @@ public static class WindowProcessEvents
     {
         // Dictionary.Add throws if this handle is already registered, so Include must not run
         // twice for one window without a Remove between.
-        ProcEvents.Add(window.handler, window.WindowDelegateEvent);
+        ProcEvents.Add(window.handle, window.WindowDelegateEvent);
     }
 
     internal static void Remove(Window window)
     {
-        ProcEvents.Remove(window.handler);
+        ProcEvents.Remove(window.handle);
     }
     /// <summary>
     /// Native entry point for window messages; it must not throw, as an exception cannot cross back
