@@ -41,12 +41,11 @@ public static class WindowProcessEvents
         // so callbacks observe messages but cannot handle or replace the default result.
         foreach (var kvp in ProcEvents)
         {
-            HWND currentValueHandle = kvp.Key;
-            if ((nint)currentValueHandle != currentHandleWindow.Value)
+            if (kvp.Key != currentHandleWindow)
                 continue;
             // The callback may add or remove windows, so the enumeration ends here and is not
             // resumed after ProcEvents changed.
-            ProcEvents[kvp.Key](currentHandleWindow, message, wParam, lParam);
+            kvp.Value(currentHandleWindow, message, wParam, lParam);
             break;
 
         }
